@@ -25,7 +25,7 @@ namespace CPU_KMS_Library
     }
 
     /// <summary>
-    /// Pack = 1 leaves no padding, so this block is exactly 52 bytes with fields at fixed offsets.
+    /// Pack = 1 leaves no padding, so this block is exactly 48 bytes with fields at fixed offsets.
     /// Reordering or resizing any field changes the byte layout.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
